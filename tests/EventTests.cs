@@ -16,6 +16,7 @@ namespace EvnoTec.ZaldeLix.Tests
         {
             var sender = new Object();
             var seen = new List<String>();
+            var publishArgs = new PublishUIEventArgs();
             PaletteSetStateEventHandler state = (s, e) => seen.Add($"state {e.NewState == StateEventIndex.Floating}");
             PaletteSetMoveEventHandler move = (s, e) => seen.Add($"move {e.X},{e.Y}");
             PaletteSetSizeEventHandler size = (s, e) => seen.Add($"size {e.Width}x{e.Height}");
@@ -23,7 +24,7 @@ namespace EvnoTec.ZaldeLix.Tests
             PaletteAddContextMenuEventHandler menu = (s, e) => e.MenuItems.Add("Rename");
             PalettePersistEventHandler persist = (s, e) => e.Data["width"] = e.Data["width"] + "0";
             StatusBarMouseDownEventHandler mouseDown = (s, e) => seen.Add($"mouse {e.X},{e.Y}");
-            InitPublishOptionsDialogEventHandler publish = (s, e) => seen.Add($"publish {s == sender} {e != null}");
+            InitPublishOptionsDialogEventHandler publish = (s, e) => seen.Add($"publish {s == sender} {e == publishArgs}");
 
             state(sender, new PaletteSetStateEventArgs(StateEventIndex.Docking | StateEventIndex.Show));
             move(sender, new PaletteSetMoveEventArgs(12, -7));
@@ -34,7 +35,7 @@ namespace EvnoTec.ZaldeLix.Tests
             var data = new Dictionary<String, String> { ["width"] = "25" };
             persist(sender, new PalettePersistEventArgs(data));
             mouseDown(sender, new StatusBarMouseDownEventArgs(640, 3));
-            publish(sender, new PublishUIEventArgs());
+            publish(sender, publishArgs);
 
             Assert.Equal(new[] { "state True", "move 12,-7", "size 300x480", "activated Layers", "mouse 640,3", "publish True True" }, seen);
             Assert.Equal(new[] { "Rename" }, menuArgs.MenuItems);
